@@ -1,0 +1,6 @@
+namespace Ixronor.FinalCameraEffectsPro
+{
+    public class FinalCameraEffectsProWithTonemapping : FinalCameraEffectsPro
+    {
+    }
+}
