@@ -1,6 +1,5 @@
 using UnityEngine;
 using UnityEditor;
-using Ixronor.FinalCameraEffectsPro.Demo;
 using Ixronor.FinalCameraEffectsPro;
 
 namespace Ixronor.FinalCameraEffectsPro.Demo
